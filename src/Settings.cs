@@ -279,4 +279,74 @@ namespace Common
         }
         #endregion
     }
+
+    /// <summary>
+    /// Its constructor is internal; outside this assembly the only instance is
+    /// Settings.companyInfo, filled by the caller after login.
+    /// </summary>
+    public class CompanyInfo
+    {
+        //Properties holder variables
+        private string _ActivePHID, _VersionDt, _AisCustomerID;
+        private bool _IsCoreBank;
+
+        #region Properties getter setter
+
+        internal CompanyInfo() { }
+
+        public string ActivePHID
+        {
+            get { return _ActivePHID; }
+            set { _ActivePHID = value; }
+        }
+
+        public string versionDt
+        {
+            get { return _VersionDt; }
+            set { _VersionDt = value; }
+        }
+
+        public bool isCoreBank
+        {
+            get { return _IsCoreBank; }
+            set { _IsCoreBank = value; }
+        }
+
+        public string aiscustomerID
+        {
+            get { return _AisCustomerID; }
+            set { _AisCustomerID = value; }
+        }
+        #endregion
+    }
+
+    /// <summary>
+    /// Its constructor is internal; outside this assembly the only instance is
+    /// Settings.locationInfo, filled by the caller after login.
+    /// </summary>
+    public class LocationInfo
+    {
+        //Properties holder variables
+        private string _LocationID;
+
+        #region Properties getter setter
+
+        internal LocationInfo() { }
+
+        public string locationID
+        {
+            get { return _LocationID; }
+            set { _LocationID = value; }
+        }
+        #endregion
+    }
+
+    /// <summary>
+    /// Its constructor is internal; outside this assembly the only instance is
+    /// Settings.softwareInfo.
+    /// </summary>
+    public class SoftwareInfo
+    {
+        internal SoftwareInfo() { }
+    }
 }
