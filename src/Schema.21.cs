@@ -8,7 +8,7 @@ namespace Common
     /// define the in-memory shape of each record; callers fill and read rows by these exact column
     /// names, so renaming or retyping a column breaks them.
     /// </summary>
-    public class Schema
+    public partial class Schema
     {
         /// <summary>
         /// Returns a fresh UserConfig table on every call; two calls never share rows or columns,
@@ -203,6 +203,124 @@ namespace Common
             dt.PrimaryKey = new DataColumn[] { dt.Columns["UserConfigId"] };
 
             return dt;
+        }
+
+        /// <summary>
+        /// Returns a fresh ConfigMast table: one configuration entry, with its parent, category,
+        /// type and typed value slots, keyed by ConfigMastId.
+        /// </summary>
+        public DataTable configMast()
+        {
+            DataTable dt = new DataTable("ConfigMast");
+            //Keep PK as first
+            DataColumn cl = new DataColumn("ConfigMastId");
+            cl.DataType = System.Type.GetType("System.String"); cl.AllowDBNull = false; cl.MaxLength = 40;
+            dt.Columns.Add(cl);
+
+            cl = new DataColumn("ParentId");
+            cl.DataType = System.Type.GetType("System.String"); cl.AllowDBNull = true; cl.MaxLength = 40;
+            dt.Columns.Add(cl);
+
+            cl = new DataColumn("ConfigCategoryId");
+            cl.DataType = System.Type.GetType("System.String"); cl.AllowDBNull = true; cl.MaxLength = 40;
+            dt.Columns.Add(cl);
+
+            cl = new DataColumn("Name");
+            cl.DataType = System.Type.GetType("System.String"); cl.AllowDBNull = false; cl.MaxLength = 100; cl.DefaultValue = string.Empty;
+            dt.Columns.Add(cl);
+
+            cl = new DataColumn("Type");
+            cl.DataType = System.Type.GetType("System.Int32"); cl.AllowDBNull = false; cl.DefaultValue = 0;
+            dt.Columns.Add(cl);
+
+            addConfigColumns(dt);
+            dt.PrimaryKey = new DataColumn[] { dt.Columns["ConfigMastId"] };
+            return dt;
+        }
+
+        /// <summary>
+        /// Returns a fresh ConfigSub table: a sub-entry of a ConfigMast row, linked to it by
+        /// ConfigMastId, keyed by ConfigSubId.
+        /// </summary>
+        public DataTable configSub()
+        {
+            DataTable dt = new DataTable("ConfigSub");
+            //Keep PK as first
+            DataColumn cl = new DataColumn("ConfigSubId");
+            cl.DataType = System.Type.GetType("System.String"); cl.AllowDBNull = false; cl.MaxLength = 40;
+            dt.Columns.Add(cl);
+
+            cl = new DataColumn("ConfigMastId");
+            cl.DataType = System.Type.GetType("System.String"); cl.AllowDBNull = true; cl.MaxLength = 40;
+            dt.Columns.Add(cl);
+
+            addConfigColumns(dt);
+            dt.PrimaryKey = new DataColumn[] { dt.Columns["ConfigSubId"] };
+            return dt;
+        }
+
+        /// <summary>
+        /// Adds the typed value slots of userConfig and the audit columns every record table
+        /// carries; EDt, mid, LocId and PhId are non-null with no default.
+        /// </summary>
+        private void addConfigColumns(DataTable dt)
+        {
+            DataColumn cl = new DataColumn("ValueType");
+            cl.DataType = System.Type.GetType("System.String"); cl.AllowDBNull = true; cl.MaxLength = 50;
+            dt.Columns.Add(cl);
+
+            cl = new DataColumn("NumValue");
+            cl.DataType = System.Type.GetType("System.Decimal"); cl.AllowDBNull = false; cl.DefaultValue = 0;
+            dt.Columns.Add(cl);
+
+            foreach (string name in new string[] { "CharValue", "CharSubValue" })
+            {
+                cl = new DataColumn(name);
+                cl.DataType = System.Type.GetType("System.String"); cl.AllowDBNull = true; cl.MaxLength = 50;
+                dt.Columns.Add(cl);
+            }
+
+            cl = new DataColumn("DtValue");
+            cl.DataType = System.Type.GetType("System.DateTime"); cl.AllowDBNull = true;
+            dt.Columns.Add(cl);
+
+            cl = new DataColumn("SlNo"); cl.DataType = System.Type.GetType("System.Int32"); cl.AllowDBNull = false; cl.DefaultValue = 0;
+            dt.Columns.Add(cl);
+
+            foreach (string name in new string[] { "R", "T" })
+            {
+                cl = new DataColumn(name); cl.DataType = System.Type.GetType("System.Int16"); cl.AllowDBNull = false; cl.DefaultValue = 0;
+                dt.Columns.Add(cl);
+            }
+
+            foreach (string name in new string[] { "BId", "UId", "UCId", "AId", "SecId" })
+            {
+                cl = new DataColumn(name);
+                cl.DataType = System.Type.GetType("System.String"); cl.AllowDBNull = true; cl.MaxLength = 40;
+                dt.Columns.Add(cl);
+            }
+
+            foreach (string name in new string[] { "UN", "AP", "UC" })
+            {
+                cl = new DataColumn(name);
+                cl.DataType = System.Type.GetType("System.String"); cl.AllowDBNull = false; cl.MaxLength = 20; cl.DefaultValue = string.Empty;
+                dt.Columns.Add(cl);
+            }
+
+            cl = new DataColumn("EDt");
+            cl.DataType = System.Type.GetType("System.DateTime"); cl.AllowDBNull = false;
+            dt.Columns.Add(cl);
+
+            foreach (string name in new string[] { "mid", "LocId", "PhId" })
+            {
+                cl = new DataColumn(name);
+                cl.DataType = System.Type.GetType("System.String"); cl.AllowDBNull = false; cl.MaxLength = 40;
+                dt.Columns.Add(cl);
+            }
+
+            cl = new DataColumn("TNo");
+            cl.DataType = System.Type.GetType("System.String"); cl.AllowDBNull = false; cl.MaxLength = 30; cl.DefaultValue = string.Empty;
+            dt.Columns.Add(cl);
         }
 
 
