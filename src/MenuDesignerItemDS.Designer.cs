@@ -5,11 +5,195 @@ namespace Common {
     ///Represents a strongly typed in-memory cache of data.
     ///</summary>
     public partial class MenuDesignerItemDS : global::System.Data.DataSet {
+
+        private MenuDesignerItemDataTable tableMenuDesignerItem;
+        
+        [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        public MenuDesignerItemDS() {
+            this.BeginInit();
+            this.InitClass();
+            this.EndInit();
+        }
+        
+        [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        [global::System.ComponentModel.Browsable(false)]
+        public MenuDesignerItemDataTable MenuDesignerItem {
+            get {
+                return this.tableMenuDesignerItem;
+            }
+        }
+        
+        [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private void InitClass() {
+            this.DataSetName = "MenuDesignerItemDS";
+            this.tableMenuDesignerItem = new MenuDesignerItemDataTable();
+            base.Tables.Add(this.tableMenuDesignerItem);
+        }
+        
+        [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
+        public delegate void MenuDesignerItemRowChangeEventHandler(object sender, MenuDesignerItemRowChangeEvent e);
+        
+        /// <summary>
+        ///Represents strongly named DataRow class.
+        ///</summary>
+        public partial class MenuDesignerItemRow : global::System.Data.DataRow {
+            
+            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            internal MenuDesignerItemRow(global::System.Data.DataRowBuilder rb) : 
+                    base(rb) {
+            }
+        }
+        
+        /// <summary>
+        ///Row event argument class
+        ///</summary>
+        [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
+        public class MenuDesignerItemRowChangeEvent : global::System.EventArgs {
+            
+            private MenuDesignerItemRow eventRow;
+            
+            private global::System.Data.DataRowAction eventAction;
+            
+            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public MenuDesignerItemRowChangeEvent(MenuDesignerItemRow row, global::System.Data.DataRowAction action) {
+                this.eventRow = row;
+                this.eventAction = action;
+            }
+            
+            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public MenuDesignerItemRow Row {
+                get {
+                    return this.eventRow;
+                }
+            }
+            
+            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataRowAction Action {
+                get {
+                    return this.eventAction;
+                }
+            }
+        }
         
         /// <summary>
         ///Represents the strongly named DataTable class.
         ///</summary>
         public partial class MenuDesignerItemDataTable : global::System.Data.TypedTableBase<MenuDesignerItemRow> {
+
+            private global::System.Data.DataColumn columnMenuDesignerItemID;
+            
+            private global::System.Data.DataColumn columnMenuName;
+            
+            private global::System.Data.DataColumn columnAppUserID;
+            
+            private global::System.Data.DataColumn columnParentID;
+            
+            private global::System.Data.DataColumn columnType;
+            
+            private global::System.Data.DataColumn columnFormType;
+            
+            private global::System.Data.DataColumn columnMISelect;
+            
+            private global::System.Data.DataColumn columnMIDelete;
+            
+            private global::System.Data.DataColumn columnMIInsert;
+            
+            private global::System.Data.DataColumn columnMIModify;
+            
+            private global::System.Data.DataColumn columnMIPrint;
+            
+            private global::System.Data.DataColumn columnMIViewAdv;
+            
+            private global::System.Data.DataColumn columnDesignedBy;
+            
+            private global::System.Data.DataColumn columnQa;
+            
+            private global::System.Data.DataColumn columnTestBy;
+            
+            private global::System.Data.DataColumn columnPrintOrder;
+            
+            private global::System.Data.DataColumn columnMethodName;
+            
+            private global::System.Data.DataColumn columnShortCut;
+            
+            private global::System.Data.DataColumn columnRightsFor;
+            
+            private global::System.Data.DataColumn columnAuthenticationModule;
+            
+            private global::System.Data.DataColumn columnModuleName;
+            
+            private global::System.Data.DataColumn columnFromTable;
+            
+            private global::System.Data.DataColumn columnSelectCondi;
+            
+            private global::System.Data.DataColumn columnMenuDesc;
+            
+            private global::System.Data.DataColumn columnHasMdiParent;
+            
+            private global::System.Data.DataColumn columnParamCount;
+            
+            private global::System.Data.DataColumn columnParameter;
+            
+            private global::System.Data.DataColumn columnparameter1;
+            
+            private global::System.Data.DataColumn columnparameter2;
+            
+            private global::System.Data.DataColumn columnparameter3;
+            
+            private global::System.Data.DataColumn columnBreakBar;
+            
+            private global::System.Data.DataColumn columnSlNo;
+            
+            private global::System.Data.DataColumn columnBID;
+            
+            private global::System.Data.DataColumn columnR;
+            
+            private global::System.Data.DataColumn columnT;
+            
+            private global::System.Data.DataColumn columnCDt;
+            
+            private global::System.Data.DataColumn columnCreatedBy;
+            
+            private global::System.Data.DataColumn columnGQRptMastID;
+            
+            private global::System.Data.DataColumn columnSoftwareId;
+            
+            private global::System.Data.DataColumn columnCrystalFileName;
+            
+            private global::System.Data.DataColumn columnLocId;
+            
+            private global::System.Data.DataColumn columnEDT;
+            
+            private global::System.Data.DataColumn columnFormId;
+            
+            private global::System.Data.DataColumn columnBackLogTblLst;
+            
+            private global::System.Data.DataColumn columnEnableOption;
+            
+            private global::System.Data.DataColumn columnReportId;
+            
+            private global::System.Data.DataColumn columnPhId;
+            
+            private global::System.Data.DataColumn columnTno;
+            
+            private global::System.Data.DataColumn columnMenuHeadId;
+            
+            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public MenuDesignerItemDataTable() {
+                this.TableName = "MenuDesignerItem";
+                this.BeginInit();
+                this.InitClass();
+                this.EndInit();
+            }
+            
             
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
