@@ -8,7 +8,7 @@ namespace Common
     /// builds a new table, so callers can fill and change one without affecting tables from other
     /// calls.
     /// </summary>
-    public class Schema
+    public partial class Schema
     {
         /// <summary>
         /// Bill header layout. BillmastId is the single-column primary key. Column order sets each

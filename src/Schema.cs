@@ -7,7 +7,7 @@ namespace Common
     /// Factories for the in-memory DataTable layouts. Each method returns a new, empty, unshared
     /// table.
     /// </summary>
-    public class Schema
+    public partial class Schema
     {
         /// <summary>
         /// Builds an empty code master table. Column order fixes the ItemArray positions, so
