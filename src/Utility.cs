@@ -687,7 +687,7 @@ namespace Common
                         {
                             if (ds.Tables[0].Columns.Contains(FromDs.Tables[0].Columns[j].ColumnName.ToString()))
                             {
-                                dr[ds.Tables[0].Columns[j].ToString()] = drs[i][FromDs.Tables[0].Columns[j].ColumnName].ToString();
+                                dr[FromDs.Tables[0].Columns[j].ColumnName] = drs[i][FromDs.Tables[0].Columns[j].ColumnName].ToString();
                             }
                         }
                         for (int j = 0; j < Addfieldnames.Length; j++)
@@ -712,7 +712,7 @@ namespace Common
         //Prevents overriding of the Primary Id.
         public static void Utility_RowChanging(object sender, System.Data.DataRowChangeEventArgs e)
         {
-            string primaryField = e.Row.Table.PrimaryKey.ToString();
+            string primaryField = e.Row.Table.PrimaryKey[0].ToString();
             DataTable dt = e.Row.Table;
             dt.Columns[primaryField].DefaultValue = GenerateId(dt.TableName.ToString());
         }
