@@ -83,6 +83,12 @@ public class LinkTests
     public void FillLinkLinksChildrenAndLogToTheMaster()
     {
         VoucherDS ds = NewBill();
+        DataSet logs = new DataSet();
+        new LogTables().addLogTables(logs);
+        DataTable logDet = logs.Tables["LogDet"];
+        logs.Tables.Remove(logDet);
+        ds.Tables.Add(logDet);
+        Utility.CreateBlank(logDet);
         DataRow master = ds.Tables["BillMast"].Rows[0];
         Utility.FillLink(ds, "BillMast", "BillMastId", Saved);
 
@@ -107,6 +113,8 @@ public class LinkTests
         Assert.Equal("#CO1", log["mid"]);
         Assert.Equal("#U1", log["UID"]);
         Assert.Equal(Saved, log["EDT"]);
+        Assert.Equal(new[] { log["LogMastId"], master["BillmastId"], "#LOC1", "#PH1", Saved },
+            new[] { logDet.Rows[0]["LogMastId"], logDet.Rows[0]["FactTableId"], logDet.Rows[0]["LocID"], logDet.Rows[0]["PhID"], logDet.Rows[0]["EDt"] });
 
         DataRow extra = ds.Tables["narration"].NewRow();
         master["LocId"] = "#LOC9";
