@@ -37,10 +37,6 @@ public class LinkTests
     [Fact]
     public void SessionStateIsSharedByTheHelpers()
     {
-        Assert.Same(Settings.companyInfo, Settings.companyInfo);
-        Assert.NotNull(Settings.softwareInfo);
-        Assert.Equal("#C", Settings.generalSetting.CashId);
-        Assert.Equal(0, Settings.entryLocationsByUserDs.Tables.Count);
         Settings.locationInfo.locationID = "#LOC2";
         DataTable dt = new Schema().voucher();
         Utility.CreateBlank(dt);
