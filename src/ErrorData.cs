@@ -1,5 +1,6 @@
 using System;
 using System.Data;
+using System.Runtime.Serialization;
 
 
 namespace Common
@@ -27,6 +28,13 @@ namespace Common
 		public ErrorData() 
 		{
 			BuildDataTables();
+		}
+
+		/// <summary>
+		/// Restores a serialized set with its tables and rows.
+		/// </summary>
+		protected ErrorData(SerializationInfo info, StreamingContext context) : base(info, context)
+		{
 		}
 
 

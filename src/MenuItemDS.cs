@@ -24,6 +24,13 @@ namespace Common {
             this.EndInit();
         }
         
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        protected MenuItemDS(global::System.Runtime.Serialization.SerializationInfo info, global::System.Runtime.Serialization.StreamingContext context) : 
+                base(info, context, false) {
+            this.InitClass();
+            this.GetSerializationData(info, context);
+        }
+        
         [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
         [global::System.ComponentModel.Browsable(false)]

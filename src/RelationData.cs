@@ -1,5 +1,6 @@
 using System;
 using System.Data;
+using System.Runtime.Serialization;
 
 namespace Common
 {
@@ -17,6 +18,13 @@ namespace Common
         public RelationData()
         {
             this.BuildDataTables();
+        }
+
+        /// <summary>
+        /// Restores a serialized set with its table and rows.
+        /// </summary>
+        protected RelationData(SerializationInfo info, StreamingContext context) : base(info, context)
+        {
         }
         
         /// <summary>

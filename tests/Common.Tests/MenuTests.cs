@@ -36,6 +36,8 @@ public class MenuTests
         Assert.Same(first, table[0]);
         Assert.Null(table.FindByMenuItemID("M3"));
         Assert.Equal(new[] { DataRowAction.Add, DataRowAction.Add }, changed.ToArray());
+        MenuItemDS copy = (MenuItemDS)SchemaTests.RoundTrip(ds);
+        Assert.Equal("Menu M2", copy.MenuItem.FindByMenuItemID("M2")["MenuName"]);
         Assert.Throws<ConstraintException>(() => AddItem(table, "M1"));
 
         int deleted = 0;

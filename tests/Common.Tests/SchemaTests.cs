@@ -1,7 +1,9 @@
 using System;
 using System.Data;
+using System.IO;
 using System.Linq;
 using System.Reflection;
+using System.Runtime.Serialization.Formatters.Binary;
 using Common;
 using Xunit;
 
@@ -43,6 +45,26 @@ public class SchemaTests
         Assert.Equal("Logmast", voucher.Tables[voucher.Tables.Count - 1].TableName);
         Assert.Equal(0, new ErrorData().Tables[ErrorData.ERROR_TABLE].NewRow()[ErrorData.RESPONSE_FIELD]);
         Assert.Equal(3, new RelationData().Tables["relation"].Columns.Count);
+
+        foreach (DataSet set in new DataSet[] { new ErrorData(), new RelationData() })
+        {
+            set.Tables[0].Rows.Add("E1");
+            DataSet copy = RoundTrip(set);
+            Assert.Equal(set.GetType(), copy.GetType());
+            Assert.Equal("E1", copy.Tables[0].Rows[0][0]);
+        }
+    }
+
+    // Serializes and restores a set, as it is passed between layers.
+    internal static DataSet RoundTrip(DataSet set)
+    {
+        BinaryFormatter formatter = new BinaryFormatter();
+        using (MemoryStream stream = new MemoryStream())
+        {
+            formatter.Serialize(stream, set);
+            stream.Position = 0;
+            return (DataSet)formatter.Deserialize(stream);
+        }
     }
 
     [Fact]
