@@ -604,12 +604,12 @@ namespace Common
                     {
                         if (splitString.Length > 1)
                         {
-                            filter = splitString[0] + " = '" + drs[i][splitString[1]] + "'";
+                            filter = splitString[0] + " = '" + CleanString(drs[i][splitString[1]].ToString()) + "'";
                         }
                     }
                     else
                     {
-                        filter = filter + " and " + splitString[0] + " = '" + drs[i][splitString[1]] + "'";
+                        filter = filter + " and " + splitString[0] + " = '" + CleanString(drs[i][splitString[1]].ToString()) + "'";
                     }
                 }
                 DataRow[] ddr = ds.Tables[0].Select(filter);
@@ -669,12 +669,12 @@ namespace Common
                     {
                         if (splitString.Length > 1)
                         {
-                            filter = splitString[0] + " = '" + drs[i][splitString[1]] + "'";
+                            filter = splitString[0] + " = '" + CleanString(drs[i][splitString[1]].ToString()) + "'";
                         }
                     }
                     else
                     {
-                        filter = filter + " and " + splitString[0] + " = '" + drs[i][splitString[1]] + "'";
+                        filter = filter + " and " + splitString[0] + " = '" + CleanString(drs[i][splitString[1]].ToString()) + "'";
                     }
                 }
                 DataRow[] ddr = ds.Tables[0].Select(filter);
@@ -702,7 +702,8 @@ namespace Common
                     ddr[0].BeginEdit();
                     for (int j = 0; j < ddr.Length; j++)
                     {
-                        ddr[j][Addfieldnames[0]] = drs[i][Fromfields[0]];
+                        for (int k = 0; k < Addfieldnames.Length; k++)
+                            ddr[j][Addfieldnames[k]] = drs[i][Fromfields[k]];
                     }
                     ddr[0].EndEdit();
                 }
@@ -1019,11 +1020,11 @@ namespace Common
                 iCount++;
                 if (iCount == 1)
                 {
-                    getdataFor = getdataFor + "'" + filteredview[i][fieldName].ToString() + "'";
+                    getdataFor = getdataFor + "'" + CleanString(filteredview[i][fieldName].ToString()) + "'";
                 }
                 else
                 {
-                    getdataFor = getdataFor + "," + "'" + filteredview[i][fieldName].ToString() + "'";
+                    getdataFor = getdataFor + "," + "'" + CleanString(filteredview[i][fieldName].ToString()) + "'";
                 }
             }
             return getdataFor;
@@ -1215,8 +1216,8 @@ namespace Common
         public static string convertToCrystal(string strQueryCondi, string tableName)
         {
             strQueryCondi = strQueryCondi.ToLower();
-            strQueryCondi = strQueryCondi.Replace("and", "&");
-            strQueryCondi = strQueryCondi.Replace("or", "|");
+            strQueryCondi = Regex.Replace(strQueryCondi, @"\band\b", "&");
+            strQueryCondi = Regex.Replace(strQueryCondi, @"\bor\b", "|");
             string[] tempStrQueryCondi = strQueryCondi.Split(new Char[] { '<', '>', '=', '&', '|', '(', ')' });
             string temptn;
             foreach (string temps in tempStrQueryCondi)
@@ -1411,7 +1412,7 @@ namespace Common
             {
                 foreach (DataRow dr in dt.Rows)
                 {
-                    if (dr.RowState == DataRowState.Deleted)
+                    if (dr.RowState == DataRowState.Deleted || dr.RowState == DataRowState.Unchanged)
                         continue;
                     dr["EDT"] = eDt;
                 }
@@ -1455,7 +1456,8 @@ namespace Common
                 }
             }
             // merge original values in DataRowState.Deleted rows only
-            ds.Merge(finaldeletails, false);
+            if (finaldeletails != null)
+                ds.Merge(finaldeletails, false);
         }
         private static void prepareDsForUpdation(DataSet ds, DateTime eDt)
         {
@@ -1463,7 +1465,7 @@ namespace Common
             {
                 ds.ExtendedProperties.Add("PrepareDSForUpdation", true);
             }
-            fillEdt(ds.GetChanges(), eDt);
+            fillEdt(ds, eDt);
             fillRstateForDeleted(ds, eDt);
         }
         private static void prepareDsForUpdation(DataSet ds, string factTableName)
@@ -1474,7 +1476,7 @@ namespace Common
             }
             if (ds != null)
             {
-                object myTempEdt = ds.Tables[factTableName].Rows[0]["EDt"];
+                object myTempEdt = null;
                 if (factTableName != null && factTableName != string.Empty)
                 {
                     DataRow drLogmast;
@@ -1482,6 +1484,10 @@ namespace Common
                     if (drLogmast.RowState != DataRowState.Deleted)
                     {
                         myTempEdt = drLogmast["EDt"];
+                    }
+                    else
+                    {
+                        myTempEdt = drLogmast["EDt", DataRowVersion.Original];
                     }
                 }
                 fillRstateForDeleted(ds, (DateTime)myTempEdt);
@@ -1789,11 +1795,11 @@ namespace Common
                     }
                     if (dr.Table.Columns.Contains("uc"))
                     {
-                        dr["UC"] = Settings.userInfo.userId;
+                        dr["UC"] = Settings.userInfo.userName;
                     }
                     if (dr.Table.Columns.Contains("un"))
                     {
-                        dr["UN"] = Settings.userInfo.userId;
+                        dr["UN"] = Settings.userInfo.userName;
                     }
                     dr.EndEdit();
                 }

@@ -37,6 +37,8 @@ public class HelperTests
 
         Assert.Equal("'1'", Utility.inQueryString(source, "Id", "Chk"));
         Assert.Equal("'1','2'", Utility.inQueryString(source, "Id", null));
+        source.Tables[0].Rows.Add("O'3", "three", "1");
+        Assert.Equal("'1','O''3'", Utility.inQueryString(source, "Id", "Chk"));
         Assert.True(Utility.searchValue(source.Tables[0], "Name", "two"));
         Assert.False(Utility.searchValue(source.Tables[0], "Name", ""));
 
@@ -53,16 +55,16 @@ public class HelperTests
     {
         DataSet target = SetOf(Table("T", "Id", "Name", "Extra"));
         target.Tables[0].Rows.Add("1", "one", null);
-        DataSet from = SetOf(Table("F", "Name", "Id", "Val"));
-        from.Tables[0].Rows.Add("one", "1", "x");
-        from.Tables[0].Rows.Add("two", "2", "y");
+        DataSet from = SetOf(Table("F", "Name", "Id", "Val", "Title"));
+        from.Tables[0].Rows.Add("one", "1", "x", "Mr one");
+        from.Tables[0].Rows.Add("two", "O'2", "y", "Ms two");
 
-        Utility.FillColumnFromDS(target, from, new[] { "Id|Id" }, new[] { "Extra" }, new[] { "Val" }, false);
-        Assert.Equal("x", target.Tables[0].Rows[0]["Extra"]);
+        Utility.FillColumnFromDS(target, from, new[] { "Id|Id" }, new[] { "Extra", "Name" }, new[] { "Val", "Title" }, false);
+        Assert.Equal(new object[] { "1", "Mr one", "x" }, target.Tables[0].Rows[0].ItemArray);
         Assert.Equal(1, target.Tables[0].Rows.Count);
 
         Utility.FillColumnFromDS(target, from, new[] { "Id|Id" }, new[] { "Extra" }, new[] { "Val" }, true);
-        Assert.Equal(new object[] { "2", "two", "y" }, target.Tables[0].Rows[1].ItemArray);
+        Assert.Equal(new object[] { "O'2", "two", "y" }, target.Tables[0].Rows[1].ItemArray);
     }
 
     [Fact]
@@ -166,6 +168,8 @@ public class HelperTests
     {
         Assert.Equal("{voucher.amt} > 10 AND ({voucher.dr} = 5 OR {voucher.cr} = 5)",
             Utility.convertToCrystal("Voucher.amt > 10 and (voucher.dr = 5 or voucher.cr = 5)", "Voucher"));
+        Assert.Equal("{voucher.ordno} = 1 AND {voucher.brand} = 2",
+            Utility.convertToCrystal("voucher.ordno = 1 and voucher.brand = 2", "voucher"));
     }
 
     [Fact]

@@ -221,7 +221,7 @@ public class LinkTests
 
         Utility.fillSingleWindowFlag(ds);
         Assert.Equal((short)0, master["T"]);
-        Assert.Equal(new object[] { "#U1", "#U1", "#U1", "#U1", "#U1" },
+        Assert.Equal(new object[] { "#U1", "#U1", "#U1", "clerk", "clerk" },
             new[] { master["AID"], master["UID"], master["UCID"], master["UC"], master["UN"] });
         Assert.Equal((short)0, ds.Tables["voucher"].Rows[1]["T"]);
     }
