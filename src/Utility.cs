@@ -183,13 +183,13 @@ namespace Common
                 return;
             }
 
-            DataRow dr4 = ds.Tables[masterTableName].Rows[0];
+            DataRow masterRow = ds.Tables[masterTableName].Rows[0];
 
             int SlnoCounter;
             string tableName;
             string logmastid = null;
 
-            if (Convert.ToString(dr4["AID"]) != string.Empty && !(dr4["AID"].Equals(Settings.userInfo.userId)))
+            if (Convert.ToString(masterRow["AID"]) != string.Empty && !(masterRow["AID"].Equals(Settings.userInfo.userId)))
                 auditUpdate = true; 
 
             foreach (DataTable dtCheck in ds.Tables)
@@ -206,44 +206,44 @@ namespace Common
 
             // FILL LINK ONLY FOR MASTER TABLE
 
-            if (dr4.Table.Columns.Contains("aid") && Convert.ToString(dr4["AID"]) == string.Empty)
+            if (masterRow.Table.Columns.Contains("aid") && Convert.ToString(masterRow["AID"]) == string.Empty)
             {
-                dr4["AId"] = Settings.userInfo.userId;
+                masterRow["AId"] = Settings.userInfo.userId;
             }
-            if (dr4.Table.Columns.Contains("ap") && Convert.ToString(dr4["AP"]) == string.Empty)
+            if (masterRow.Table.Columns.Contains("ap") && Convert.ToString(masterRow["AP"]) == string.Empty)
             {
-                dr4["AP"] = Settings.userInfo.userName;
+                masterRow["AP"] = Settings.userInfo.userName;
             }
-            if (dr4.Table.Columns.Contains("uid"))
-                dr4["UId"] = Settings.userInfo.userId;
+            if (masterRow.Table.Columns.Contains("uid"))
+                masterRow["UId"] = Settings.userInfo.userId;
 
-            dr4["UN"] = Settings.userInfo.userName;
-            if (dr4["T"] != null && dr4["T"].ToString() == "-1")
+            masterRow["UN"] = Settings.userInfo.userName;
+            if (masterRow["T"] != null && masterRow["T"].ToString() == "-1")
             {
                 if (containsDP)
                 {
                     if (auditUpdate)
                     {
-                        if (dr4.Table.Columns.Contains("ucid"))
-                            dr4["UCId"] = Settings.userInfo.userId;
-                        if (dr4.Table.Columns.Contains("uc"))
-                            dr4["Uc"] = Settings.userInfo.userName;
+                        if (masterRow.Table.Columns.Contains("ucid"))
+                            masterRow["UCId"] = Settings.userInfo.userId;
+                        if (masterRow.Table.Columns.Contains("uc"))
+                            masterRow["Uc"] = Settings.userInfo.userName;
                     }
                 }
             }
 
-            dr4["SlNo"] = 1;
-            if (dr4.Table.Columns.Contains("oid"))
-                dr4["OId"] = Settings.userInfo.userId;
-            if (dr4["T"] == null || (dr4["T"] != null && dr4["T"].ToString() == "-1"))
-                dr4["T"] = 0;
-            dr4["Edt"] = entryDateTime;
+            masterRow["SlNo"] = 1;
+            if (masterRow.Table.Columns.Contains("oid"))
+                masterRow["OId"] = Settings.userInfo.userId;
+            if (masterRow["T"] == null || (masterRow["T"] != null && masterRow["T"].ToString() == "-1"))
+                masterRow["T"] = 0;
+            masterRow["Edt"] = entryDateTime;
 
             //Look for All Tables In The DS
             
-            string locationId = dr4["LOCID"].ToString();
-            string companyId = dr4["mid"].ToString();
-            string masterPrimaryFieldValue = dr4[masterPrimaryFieldName].ToString(); // JUST GETTING THE PRIMARY FIELD VALUE
+            string locationId = masterRow["LOCID"].ToString();
+            string companyId = masterRow["mid"].ToString();
+            string masterPrimaryFieldValue = masterRow[masterPrimaryFieldName].ToString(); // JUST GETTING THE PRIMARY FIELD VALUE
             foreach (DataTable dt in ds.Tables)
             {
 
@@ -754,11 +754,9 @@ namespace Common
         public static int countChar(string myString, string searchString)
         {
             int count = 0;
-            char ch;
             foreach (char c in myString)
             {
-                ch = c;
-                if (ch.ToString() == searchString)
+                if (c.ToString() == searchString)
                 {
                     count = count + 1;
                 }
@@ -1000,7 +998,6 @@ namespace Common
         {
             int iCount = 0;
             string getdataFor = string.Empty;
-            DataSet MyselectedFilterListDs = new DataSet();
             DataView filteredview = new DataView(ds.Tables[0]);
             if (sFlagName != string.Empty && sFlagName != null)
             {
@@ -1083,7 +1080,7 @@ namespace Common
         public static DateTime getClYrStartDt(DateTime dt)
         {
             int dayofyr = dt.DayOfYear * -1;
-            DateTime tempdt = dt.AddDays(double.Parse(dayofyr.ToString()));
+            DateTime tempdt = dt.AddDays(dayofyr);
             tempdt = tempdt.AddDays(1);
             return tempdt;
 
@@ -1091,8 +1088,8 @@ namespace Common
 
         public static DateTime getMonthStartDt(DateTime dt)
         {
-            int dayofyr = dt.Day * -1;
-            DateTime tempdt = dt.AddDays(double.Parse(dayofyr.ToString()));
+            int dayofmonth = dt.Day * -1;
+            DateTime tempdt = dt.AddDays(dayofmonth);
             tempdt = tempdt.AddDays(1);
             return tempdt;
         }
@@ -1100,7 +1097,7 @@ namespace Common
         public static DateTime getMonthEndDt(DateTime dt)
         {
             dt = dt.AddMonths(1);
-            dt = dt.AddDays(double.Parse((dt.Day * -1).ToString()));
+            dt = dt.AddDays(dt.Day * -1);
             return dt;
         }
 
@@ -1420,9 +1417,8 @@ namespace Common
         }
         private static void fillRstateForDeleted(DataSet ds, DateTime edt)
         {
-            DataSet delds = new DataSet();
             DataSet finaldeletails = null;
-            delds = ds.GetChanges(DataRowState.Deleted);
+            DataSet delds = ds.GetChanges(DataRowState.Deleted);
             if (delds != null)
             {
                 finaldeletails = delds.Clone();
